@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("303.100.601.4")]
