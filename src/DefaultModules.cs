@@ -3,7 +3,6 @@ using ModulesInterop;
 using ModulesInterop.ModuleTemplates;
 using ModulesInterop.ViewCreators.Domain;
 using Prism.Modularity;
-using Prism.Regions;
 
 namespace DefaultModules
 {
