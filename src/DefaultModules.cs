@@ -20,6 +20,7 @@ namespace DefaultModules
             // Each instance builds its own creator chain, so no chain state is shared between
             // module instances.
             this.viewCreator = new ModuleCreatorsFactory().Create();
+            moduleVisuals.RegisterViewCreator(this.viewCreator);
         }
     }
 }

@@ -1,4 +1,6 @@
 // Stand-in for the host's interop assembly ModulesInterop, which can't be had here.
+using ModulesInterop.ViewCreators.Domain;
+
 namespace ModulesInterop
 {
     /// <summary>
@@ -6,5 +8,9 @@ namespace ModulesInterop
     /// </summary>
     public interface IModuleVisuals
     {
+        /// <summary>
+        /// Takes the plug-in's view creator chain, which the host asks for its views.
+        /// </summary>
+        void RegisterViewCreator(IModuleViewCreator viewCreator);
     }
 }

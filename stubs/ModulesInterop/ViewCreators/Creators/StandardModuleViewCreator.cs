@@ -4,7 +4,7 @@ using ModulesInterop.ViewCreators.Domain;
 namespace ModulesInterop.ViewCreators.Creators
 {
     /// <summary>
-    /// Makes a T for its device name and module category.
+    /// Makes a T for its device name and module category, and hands any other request on.
     /// </summary>
     public class StandardModuleViewCreator<T> : IModuleViewCreator
         where T : IModuleView, new()
@@ -28,6 +28,20 @@ namespace ModulesInterop.ViewCreators.Creators
         {
             this.nextCreator = nextCreator;
             return nextCreator;
+        }
+
+        /// <summary>
+        /// Returns a new T when the device name and category match, else the next creator's view
+        /// (null where there is none).
+        /// </summary>
+        public virtual IModuleView CreateView(string deviceName, IoCheckerModuleCategory category)
+        {
+            if (deviceName == this.deviceName && category == this.category)
+            {
+                return new T();
+            }
+
+            return this.nextCreator?.CreateView(deviceName, category);
         }
     }
 }

@@ -11,5 +11,10 @@ namespace ModulesInterop.ViewCreators.Creators
             : base(deviceName, category)
         {
         }
+
+        public override IModuleView CreateView(string deviceName, IoCheckerModuleCategory category)
+        {
+            return new T();
+        }
     }
 }

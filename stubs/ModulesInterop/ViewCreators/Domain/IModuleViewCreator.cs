@@ -6,6 +6,14 @@ namespace ModulesInterop.ViewCreators.Domain
     /// </summary>
     public interface IModuleViewCreator
     {
+        /// <summary>
+        /// Links nextCreator after this creator and returns nextCreator.
+        /// </summary>
         IModuleViewCreator RegisterNextCreator(IModuleViewCreator nextCreator);
+
+        /// <summary>
+        /// Returns a new view for the device name and category, or hands the request on.
+        /// </summary>
+        IModuleView CreateView(string deviceName, IoCheckerModuleCategory category);
     }
 }
